@@ -49,7 +49,7 @@ using Ellevex.Common.Business.ElementPartMarking;
 	/// values stay off that grid.
 	/// </summary>
 	[System.Serializable()]
-	public class _SIDE_PLATE_A_EXTENSION_DESIGN_INCHES___ANGLE___G_ 
+	public class _SOLRIVAN_A_EXTENSION_DESIGN_INCHES___ANGLE___G_ 
 	{
 		/// <summary>
 		/// Gets or sets the List{RepeatableItem{System.String}} for _SUGGESTED_SIZE_.

@@ -48,7 +48,7 @@ using Ellevex.Common.Business.ElementPartMarking;
 	/// two must be kept in step by hand.
 	/// </summary>
 	[System.Serializable()]
-	public class _SIDE_PLATE_A_EXTENSION_DESIGN_INCHES___ANGLE___G_DRAWINGS_ONLY_TO_SHOW_LEG_RANGE_ 
+	public class _SOLRIVAN_A_EXTENSION_DESIGN_INCHES___ANGLE___G_DRAWINGS_ONLY_TO_SHOW_LEG_RANGE_ 
 	{
 		/// <summary>
 		/// Gets or sets the List{RepeatableItem{String}} for _HORIZONTAL_LEG_.

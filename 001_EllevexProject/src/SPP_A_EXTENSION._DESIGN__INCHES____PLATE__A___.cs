@@ -49,7 +49,7 @@ using Ellevex.Common.Business.ElementPartMarking;
 	/// scalars shared across beams.
 	/// </summary>
 	[System.Serializable()]
-	public class _SIDE_PLATE_A_EXTENSION_DESIGN_INCHES___PLATE___A_ 
+	public class _SOLRIVAN_A_EXTENSION_DESIGN_INCHES___PLATE___A_ 
 	{
 		/// <summary>
 		/// Gets or sets the Double for _THICKNESS_.

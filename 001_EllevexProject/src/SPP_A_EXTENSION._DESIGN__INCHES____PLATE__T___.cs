@@ -48,7 +48,7 @@ using Ellevex.Common.Business.ElementPartMarking;
 	/// should be expected where it was never filled.
 	/// </summary>
 	[System.Serializable()]
-	public class _SIDE_PLATE_A_EXTENSION_DESIGN_INCHES___PLATE___T_ 
+	public class _SOLRIVAN_A_EXTENSION_DESIGN_INCHES___PLATE___T_ 
 	{
 		/// <summary>
 		/// Gets or sets the List{RepeatableItem{Double}} for _THICKNESS_.

@@ -47,7 +47,7 @@ using Ellevex.Common.Business.ElementPartMarking;
 	/// grid but still appears on the schedule.
 	/// </summary>
 	[System.Serializable()]
-	public class _SIDE_PLATE_A_EXTENSION_DESIGN_INCHES___WELD___8_ 
+	public class _SOLRIVAN_A_EXTENSION_DESIGN_INCHES___WELD___8_ 
 	{
 		/// <summary>
 		/// Gets or sets the List{RepeatableItem{Double}} for _SIZE_.

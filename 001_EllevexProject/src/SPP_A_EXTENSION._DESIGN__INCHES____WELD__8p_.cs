@@ -47,7 +47,7 @@ using Ellevex.Common.Business.ElementPartMarking;
 	/// note is a single value shared across beams and is left off the connection manager grid.
 	/// </summary>
 	[System.Serializable()]
-	public class _SIDE_PLATE_A_EXTENSION_DESIGN_INCHES___WELD___8p_ 
+	public class _SOLRIVAN_A_EXTENSION_DESIGN_INCHES___WELD___8p_ 
 	{
 		/// <summary>
 		/// Gets or sets the List{RepeatableItem{String}} for _SIZE_.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows;
@@ -65,7 +66,7 @@ namespace UniversalUI
                                 vendorSpecificAdditions.Add(new UIKeyValue<string, object>()
                                 {
                                     Key = keyAndValueAndType[0],
-                                    Value = Convert.ChangeType(keyAndValueAndType[1], GetType(keyAndValueAndType[2]))
+                                    Value = Convert.ChangeType(keyAndValueAndType[1], GetType(keyAndValueAndType[2]), CultureInfo.InvariantCulture)
                                 });
                             }
                         }
@@ -97,7 +98,7 @@ namespace UniversalUI
                 _ui.ShowDialog();
                 
                 //Write the platform values out
-                File.AppendAllLines(_outputFolder + "\\data.dat", vendorSpecificAdditions.Select(x => string.Format("{0},{1}", x.Key, x.Value)));                
+                File.AppendAllLines(_outputFolder + "\\data.dat", vendorSpecificAdditions.Select(x => string.Format(CultureInfo.InvariantCulture, "{0},{1}", x.Key, x.Value)));                
             }
         }
 

@@ -26,10 +26,10 @@ namespace UniversalUI
             //Setup a couple strings that will be setup during our loop through the parameters
             string modelFolderPath = "";
             string appDataFolderPath = "";
-            string userId = "";
+            string connectionID = "";
             _outputFolder = "";
 
-            //This will be a list of our platform vendor specific additions to the
+            //This will be a list of our platform vendor specific additions
             List<UIKeyValue<string, object>> vendorSpecificAdditions = new List<UIKeyValue<string, object>>();
 
             foreach (var arg in args)
@@ -46,7 +46,7 @@ namespace UniversalUI
                         appDataFolderPath = argParts[1];
                         break;
                     case "-connectionID":
-                        userId = argParts[1];
+                        connectionID = argParts[1];
                         break;
                     case "-outputFolder":
                         _outputFolder = argParts[1];
@@ -91,7 +91,7 @@ namespace UniversalUI
             // platform values.
             if (!eula.Cancelled)
             {
-                _ui = new Ellevex.CommonUI.UniversalUI(modelFolderPath, userId, appDataFolderPath, vendorSpecificAdditions, "SDS\\2");
+                _ui = new Ellevex.CommonUI.UniversalUI(modelFolderPath, connectionID, appDataFolderPath, vendorSpecificAdditions, "SDS\\2");
                 _ui.Topmost = true;
                 _ui.Modify += Ui_Modify;
                 _ui.Cancel += Ui_Cancel;
